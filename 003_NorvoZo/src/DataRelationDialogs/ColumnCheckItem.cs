@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System;
-using NorvoZo.DocumentServer.MailMerge;
 using System.Reflection;
 
 namespace DataRelationDialogs

@@ -8,6 +8,18 @@ using System.ComponentModel;
 
 
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.Resources;
+using System.Runtime.Versioning;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Xml.XPath;
+
+using Microsoft.Win32;
+
+using NorvoZo;
+using NorvoZo.DocumentServer;
+using NorvoZo.DocumentServer.Fields;
 
 
 
@@ -20,8 +32,40 @@ namespace NorvoZo.DocumentServer
     [ToolboxBitmap(typeof(DocumentController))]
     public partial class DocumentController : Component
     {
-        public sealed partial class FieldAdapterCollection : ICollection, IEnumerable
+        public sealed partial class FieldAdapterCollection : ICollection, IEnumerable, IDisposable
         {
+            internal readonly List<FieldAdapter> fieldAdapters = new List<FieldAdapter>();
+
+            public int Count
+            {
+                get { return fieldAdapters.Count; }
+            }
+
+            public FieldAdapter this[int index]
+            {
+                get { return fieldAdapters[index]; }
+            }
+
+            public void CopyTo(Array array, int index)
+            {
+                ((ICollection)fieldAdapters).CopyTo(array, index);
+            }
+
+            bool ICollection.IsSynchronized
+            {
+                get { return false; }
+            }
+
+            object ICollection.SyncRoot
+            {
+                get { return ((ICollection)fieldAdapters).SyncRoot; }
+            }
+
+            public void Dispose()
+            {
+                fieldAdapters.Clear();
+            }
+
             /// <summary>
             /// Non-generic iterator that yields adapters in index order. It runs lazily, so nothing
             /// is read until the caller starts the loop.

@@ -34,14 +34,14 @@ namespace NorvoZo.DocumentServer.WPF
 		{
 			RelationalOperatorItem[] relationalItems = new RelationalOperatorItem[] 
 			{
-				new RelationalOperatorItem(RelationalOperator.Equal),
+				new RelationalOperatorItem(RelationalOperator.Equals),
 				new RelationalOperatorItem(RelationalOperator.NotEqual),
-				new RelationalOperatorItem(RelationalOperator.EndsWith),
-				new RelationalOperatorItem(RelationalOperator.StartsWith),
-				new RelationalOperatorItem(RelationalOperator.Contains),
+				new RelationalOperatorItem(RelationalOperator.LessThan),
+				new RelationalOperatorItem(RelationalOperator.IsBlank),
+				new RelationalOperatorItem(RelationalOperator.IsNotBlank),
 				new RelationalOperatorItem(RelationalOperator.GreaterThan),
-				new RelationalOperatorItem(RelationalOperator.GreaterThanOrEqual),
-				new RelationalOperatorItem(RelationalOperator.LessThanOrEqual)
+				new RelationalOperatorItem(RelationalOperator.GreaterThanOrEqualTo),
+				new RelationalOperatorItem(RelationalOperator.LessThanOrEqualTo)
 			};
 			
 			LogicalOperatorItem[] logicalItems = new LogicalOperatorItem[] 

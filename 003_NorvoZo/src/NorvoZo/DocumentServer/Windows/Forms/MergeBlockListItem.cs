@@ -60,7 +60,7 @@ namespace NorvoZo.DocumentServer.Windows.Forms
             // Returns quietly for an item built without block info.
             if ( this.MergeBlockInfo == null )
                 return;
-            this.MergeBlockInfo.GetStartSubTextPart();
+            this.MergeBlockInfo.TextControl.Selection.Start = this.MergeBlockInfo.GetStartSubTextPart().Start;
         }
 
         #endregion Methods
