@@ -112,11 +112,13 @@ namespace NorvoZo.DocumentServer.Tests
         {
             string[] formats = Properties.Resources.DATEFIELD_DATETIMEFORMATS.Split(new[] { "\r\n" }, StringSplitOptions.None);
 
+            DateTime before = DateTime.Now;
             var examples = new DateFieldDialogData(new DateField()).GetAvailableDateFormatExamples();
+            DateTime after = DateTime.Now;
 
             Assert.True(formats.Length > 1);
             Assert.Equal(formats, examples.Select(example => example.Key));
-            Assert.Equal(formats.Select(format => DateTime.Now.ToString(format)), examples.Select(example => example.Value));
+            Assert.All(examples, example => Assert.Contains(example.Value, new[] { before.ToString(example.Key), after.ToString(example.Key) }));
         }
 
         [Fact]
