@@ -287,7 +287,7 @@ namespace ReportDataSource
             if (XmlAttribute == null) 
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
             string selectString = XmlAttribute.Value;
-            if (String.IsNullOrEmpty(connectionstring))
+            if (String.IsNullOrEmpty(selectString))
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
             // Relations are parsed into a local list and the properties are set only at the end,

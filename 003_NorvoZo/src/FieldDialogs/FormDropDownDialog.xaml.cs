@@ -66,9 +66,8 @@ namespace FieldDialogs
         }
 
         /// <summary>
-        /// Return in the text box also reaches here without the Add button's empty check, so an
-        /// empty string can be added this way. The new item is selected so the move and remove
-        /// buttons update at once.
+        /// Return in the text box also reaches here, only while the box is non-empty. The new item
+        /// is selected so the move and remove buttons update at once.
         /// </summary>
         private void AddItem()
         {
@@ -92,7 +91,7 @@ namespace FieldDialogs
         /// </summary>
         private void textBoxItem_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            if (e.Key == Key.Return)
+            if (e.Key == Key.Return && NewItemTextBox.Text != string.Empty)
                 AddItem();
         }
 

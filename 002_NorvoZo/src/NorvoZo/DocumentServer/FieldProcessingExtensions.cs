@@ -48,7 +48,7 @@ namespace NorvoZo.DocumentServer
             int pos = fieldInfo.Field.Start - 1;
             Line line = textPart.Lines.GetItem(pos);
 
-            if (string.IsNullOrWhiteSpace(line?.Text ?? string.Empty))
+            if (line != null && string.IsNullOrWhiteSpace(line.Text))
             {
                 // Fields in the same table cell are locked against deletion while the line is
                 // cleared. Otherwise clearing the selection could delete them with it.

@@ -125,8 +125,8 @@ namespace NorvoZo.DocumentServer.WPF
 				object  comp;
 				double dblValue;
 				// Numeric text becomes a double, so "42" gives 42.0. Anything else, including
-				// empty text, stays a string.
-				if(double.TryParse(compareToBox.Text, out dblValue))
+				// empty text, stays a string. Invariant culture, as the setter writes it.
+				if(double.TryParse(compareToBox.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dblValue))
 				{
 					comp = dblValue;
 				}
@@ -227,8 +227,11 @@ namespace NorvoZo.DocumentServer.WPF
 		{
 			Parsing.IsEnabled = relationalOperatorBox.IsEnabled = logicalOperatorBox.IsEnabled = compareToBox.IsEnabled = false;
 
+			// Lock so clearing the field raises no FieldSelected and enables no box.
+			m_lockOperation = true;
 			Parsing.SelectedIndex = -1;
 			logicalOperatorBox.SelectedIndex = relationalOperatorBox.SelectedIndex = 0;
+			m_lockOperation = false;
 		}
 		
 		internal void ResetRow()
