@@ -16,7 +16,7 @@ namespace FieldDialogs
 	{
 		#region Private Member
 
-		DateFieldDialogData dateFieldDialog;
+		DateFieldDialogData dateFieldData;
 		DateFieldFormatState dateFieldState;
 
 		#endregion
@@ -28,10 +28,10 @@ namespace FieldDialogs
 
 			// The state snapshot is taken from the data before any edits, so ApplyInput can
 			// compare against the original values.
-			dateFieldDialog = new DateFieldDialogData(dateField);
-			dateFieldState = new DateFieldFormatState(dateFieldDialog);
+			dateFieldData = new DateFieldDialogData(dateField);
+			dateFieldState = new DateFieldFormatState(dateFieldData);
 
-			this.DateFormatList.ItemsSource = dateFieldDialog.GetAvailableDateFormatExamples();
+			this.DateFormatList.ItemsSource = dateFieldData.GetAvailableDateFormatExamples();
 			this.DateFormatList.DisplayMemberPath = "Value";
 			this.DateFormatList.SelectedValuePath = "Key";
 			// Selecting the first example here fires the selection handler, which overwrites the
@@ -82,11 +82,11 @@ namespace FieldDialogs
 			// Only changed values are written back, so an unchanged setting is never reassigned.
 			if (dateFieldState.PreserveFormatting != this.PreserveFormatCheckBox.IsChecked.Value)
 			{
-				this.dateFieldDialog.PreserveFormatting = this.PreserveFormatCheckBox.IsChecked.Value;
+				this.dateFieldData.PreserveFormatting = this.PreserveFormatCheckBox.IsChecked.Value;
 			}
 			if (dateFieldState.DateFormat != this.FormatTextBox.Text)
 			{
-				this.dateFieldDialog.DateFormat = this.FormatTextBox.Text;
+				this.dateFieldData.DateFormat = this.FormatTextBox.Text;
 			}
 
 		}

@@ -22,7 +22,7 @@ namespace NorvoZo.DocumentServer.WPF
 		{		
 			InitializeComponent();
 			
-			destroyAndRebuild();
+			setControlTexts();
 			
 			fieldNames = fieldNames ?? new string[0];
 			setupFields(fieldNames);
@@ -61,9 +61,9 @@ namespace NorvoZo.DocumentServer.WPF
 				(from name in fieldNames
 					select new ColumnNameDropDownItem(name)).ToList());
 			
-			Parsing.ItemsSource = m_fieldNames;			
+			fieldBox.ItemsSource = m_fieldNames;			
 			// With no field chosen, the row is inactive and Filter returns null.
-			Parsing.SelectedIndex = -1;
+			fieldBox.SelectedIndex = -1;
 		}
 		
 		public FilterDesignerRow()
@@ -92,7 +92,7 @@ namespace NorvoZo.DocumentServer.WPF
 				
 				// Lock so the selection changes below raise no FieldSelected.
 				m_lockOperation = true;
-				logicalOperatorBox.IsEnabled = Parsing.IsEnabled = true;
+				logicalOperatorBox.IsEnabled = fieldBox.IsEnabled = true;
 				
 				// if filter contains column name that is not in the field list,
 				// add it to the list and select it
@@ -101,7 +101,7 @@ namespace NorvoZo.DocumentServer.WPF
 					m_fieldNames.Add(new ColumnNameDropDownItem(value.ColumnName));
 				}
 				
-				Parsing.SelectedValue = value.ColumnName;
+				fieldBox.SelectedValue = value.ColumnName;
 				logicalOperatorBox.SelectedValue = value.LogicalOperator;
 				relationalOperatorBox.SelectedValue = value.ComparisonOperator;
 				
@@ -109,7 +109,7 @@ namespace NorvoZo.DocumentServer.WPF
 				compareToBox.Text = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", value.CompareTo);
 				
 				// Comparison and value only become editable if the column could be selected.
-				if(Parsing.SelectedIndex > -1)
+				if(fieldBox.SelectedIndex > -1)
 					relationalOperatorBox.IsEnabled = compareToBox.IsEnabled = true;	
 				m_lockOperation = false;
 			}
@@ -117,7 +117,7 @@ namespace NorvoZo.DocumentServer.WPF
 			
 			get
 			{
-				string field = Parsing.SelectedValue as string;
+				string field = fieldBox.SelectedValue as string;
 				if(field == null)
 					return null;
 				LogicalOperator op = (LogicalOperator)logicalOperatorBox.SelectedValue;
@@ -153,8 +153,8 @@ namespace NorvoZo.DocumentServer.WPF
 					(from name in value
 						select new ColumnNameDropDownItem(name)).ToList());
 				
-				Parsing.ItemsSource = m_fieldNames;
-				Parsing.SelectedIndex = -1;
+				fieldBox.ItemsSource = m_fieldNames;
+				fieldBox.SelectedIndex = -1;
 				
 				m_lockOperation = false;
 			}			
@@ -203,7 +203,7 @@ namespace NorvoZo.DocumentServer.WPF
 				// operator box. Every row needs a chosen field.
 				return (logicalOperatorBox.IsEnabled
 					|| logicalOperatorBox.Visibility != Visibility.Visible)
-					&& Parsing.SelectedIndex > -1;
+					&& fieldBox.SelectedIndex > -1;
 			}
 		}
 		#endregion
@@ -211,7 +211,7 @@ namespace NorvoZo.DocumentServer.WPF
 		
 		#region Methods
 		
-		void destroyAndRebuild()
+		void setControlTexts()
 		{
 			fieldLabel.Content = NorvoZo.DocumentServer.Properties.Resources.FILTERDESIGNER_LBL_FIELD;
 			comparisonLabel.Content = NorvoZo.DocumentServer.Properties.Resources.FILTERDESIGNER_LBL_COMPARISON;
@@ -220,24 +220,24 @@ namespace NorvoZo.DocumentServer.WPF
 		
 		public void Enable()
 		{
-			logicalOperatorBox.IsEnabled = Parsing.IsEnabled = true;
+			logicalOperatorBox.IsEnabled = fieldBox.IsEnabled = true;
 		}
 		
 		public void Disable()
 		{
-			Parsing.IsEnabled = relationalOperatorBox.IsEnabled = logicalOperatorBox.IsEnabled = compareToBox.IsEnabled = false;
+			fieldBox.IsEnabled = relationalOperatorBox.IsEnabled = logicalOperatorBox.IsEnabled = compareToBox.IsEnabled = false;
 
 			// Lock so clearing the field raises no FieldSelected and enables no box.
 			m_lockOperation = true;
-			Parsing.SelectedIndex = -1;
+			fieldBox.SelectedIndex = -1;
 			logicalOperatorBox.SelectedIndex = relationalOperatorBox.SelectedIndex = 0;
 			m_lockOperation = false;
 		}
 		
 		internal void ResetRow()
 		{
-			logicalOperatorBox.IsEnabled = Parsing.IsEnabled = true;
-			Parsing.SelectedIndex = -1;
+			logicalOperatorBox.IsEnabled = fieldBox.IsEnabled = true;
+			fieldBox.SelectedIndex = -1;
 			logicalOperatorBox.SelectedIndex = relationalOperatorBox.SelectedIndex = 0;
 			// Disabled after clearing the field, because that change reaches
 			// cmbField_SelectionChanged, which enables both boxes again.

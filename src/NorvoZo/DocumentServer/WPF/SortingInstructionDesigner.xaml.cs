@@ -72,22 +72,22 @@ namespace NorvoZo.DocumentServer.WPF
             {
                 // Levels are read in order and reading stops at the first empty combo box, so a
                 // third level without a second is never returned.
-                List<SortingInstruction> sortIntructions = new List<SortingInstruction>();
+                List<SortingInstruction> sortInstructions = new List<SortingInstruction>();
 
                 if (this.FirstColumnComboBox.SelectedIndex > -1)
                 {
-                    sortIntructions.Add(new SortingInstruction((string)this.FirstColumnComboBox.SelectedValue, this.primarySence));
+                    sortInstructions.Add(new SortingInstruction((string)this.FirstColumnComboBox.SelectedValue, this.primarySense));
 
                     if (this.SecondColumnComboBox.SelectedIndex > -1)
                     {
-                        sortIntructions.Add(new SortingInstruction((string)this.SecondColumnComboBox.SelectedValue, this.secondarySense));
+                        sortInstructions.Add(new SortingInstruction((string)this.SecondColumnComboBox.SelectedValue, this.secondarySense));
 
                         if (this.ThirdColumnComboBox.SelectedIndex > -1)
-                            sortIntructions.Add(new SortingInstruction((string)this.ThirdColumnComboBox.SelectedValue, this.thirdSense));
+                            sortInstructions.Add(new SortingInstruction((string)this.ThirdColumnComboBox.SelectedValue, this.thirdSense));
                     }
                 }
 
-                return sortIntructions.ToArray();
+                return sortInstructions.ToArray();
             }
             set
             {
@@ -194,7 +194,7 @@ namespace NorvoZo.DocumentServer.WPF
         /// Anything other than a checked ascending radio, including a null IsChecked, counts as
         /// descending.
         /// </summary>
-        private SortOrder primarySence
+        private SortOrder primarySense
         {
             get
             {
