@@ -18,11 +18,9 @@ namespace DataRelationDialogs {
         private System.Data.DataSet dataSet;
 
         internal static bool Prompt(System.Data.DataSet dataSet, System.Windows.Window owner) {
-            System.Nullable<bool> result = new CreateDataRelationDialog(dataSet) {
+            return new CreateDataRelationDialog(dataSet) {
                     Owner = owner, 
-                    FlowDirection = owner.FlowDirection}.ShowDialog();
-            bool expected = true;
-            return result.GetValueOrDefault() == expected & result.HasValue;
+                    FlowDirection = owner.FlowDirection}.ShowDialog() == true;
         }
 
         /// <summary>

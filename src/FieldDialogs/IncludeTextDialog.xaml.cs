@@ -100,10 +100,8 @@ namespace FieldDialogs
 			if (this._DialogFieldState.Bookmark != this.BookmarkBox.Text)
 				this._DialogData.Bookmark = this.BookmarkBox.Text;
 
-			// The trailing "== true" has no effect on a bool comparison; the test is simply
-			// whether the checkbox state differs from the loaded one, with an indeterminate box
-			// read as false.
-			if (this._DialogFieldState.PreserveFormatting != this.PreserveFormatCheck.IsChecked.GetValueOrDefault() == true)
+			// An indeterminate box reads as false.
+			if (this._DialogFieldState.PreserveFormatting != this.PreserveFormatCheck.IsChecked.GetValueOrDefault())
 				this._DialogData.PreserveFormatting = this.PreserveFormatCheck.IsChecked.GetValueOrDefault();
 
 			// SelectedIndex is -1 when nothing is selected, and that value is written through as

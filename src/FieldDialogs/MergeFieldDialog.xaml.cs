@@ -157,7 +157,7 @@ namespace FieldDialogs
 					_hasChanges = true;
 				}
 			}
-			if (this._DialogFieldState.PreserveFormatting != this.PreserveFormatCheck.IsChecked.GetValueOrDefault() == true)
+			if (this._DialogFieldState.PreserveFormatting != this.PreserveFormatCheck.IsChecked.GetValueOrDefault())
 			{
 				this._DialogData.PreserveFormatting = this.PreserveFormatCheck.IsChecked.GetValueOrDefault();
 				_hasChanges = true;

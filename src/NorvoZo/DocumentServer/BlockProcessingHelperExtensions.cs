@@ -67,8 +67,7 @@ namespace NorvoZo.DocumentServer
 
             foreach (var group in groupedResults)
             {
-                var group2 = group.SortAndGroup(sortingInstruction, provider);
-                results.AddRange(group2);
+                results.AddRange(group.SortAndGroup(sortingInstruction, provider));
             }
 
             return results;

@@ -10,7 +10,7 @@ namespace NorvoZo.DocumentServer
         /// The frame is stored as FrameBase, so the subclasses' specific types are not exposed.
         /// </summary>
         public MergeableFrame(T frame)
-            : base(frame as FrameBase)
+            : base(frame)
         {
         }
 

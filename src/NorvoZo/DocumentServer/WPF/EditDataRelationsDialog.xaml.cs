@@ -56,12 +56,10 @@ namespace NorvoZo.DocumentServer.WPF {
             }
         }
 
-        private System.Nullable<bool> ShowDialogBase() { return base.ShowDialog(); }
-
         public new void Show() { throw new System.NotSupportedException(); }
 
         public new System.Nullable<bool> ShowDialog() {
-            System.Nullable<bool> result = this.ShowDialogBase();
+            System.Nullable<bool> result = base.ShowDialog();
             this.dataSourceManager.RefreshDataTables();
             this.dataSourceManager.RaiseDataTablesChanged();
             return result;

@@ -63,11 +63,7 @@ namespace NorvoZo.DocumentServer.WPF {
         public new void Show() { throw new System.NotSupportedException(); }
 
         private void MergeBlocksListBox_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e) {
-            this.FilterSortButton.IsEnabled = false;
-            System.Windows.Controls.Button deleteButton = this.DeleteButton;
-            System.Windows.Controls.Button filterSortButton = this.FilterSortButton;
-            bool isEnabled, hasSelection;
-            deleteButton.IsEnabled = filterSortButton.IsEnabled = this.GoToButton.IsEnabled = this.RenameButton.IsEnabled = isEnabled = hasSelection = this.MergeBlocksListBox.SelectedIndex > -1;
+            this.DeleteButton.IsEnabled = this.FilterSortButton.IsEnabled = this.GoToButton.IsEnabled = this.RenameButton.IsEnabled = this.MergeBlocksListBox.SelectedIndex > -1;
         }
 
         private void GoToButton_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -93,9 +89,7 @@ namespace NorvoZo.DocumentServer.WPF {
                     NorvoZo.DocumentServer.Properties.Resources.EDIT_MERGE_BLOCK_DLG_INPUT_DLG_LBL), item.Name) {
                         FlowDirection = this.FlowDirection, 
                         Owner = this};
-            System.Nullable<bool> result = dialog.ShowDialog();
-            bool expected = true;
-            if (result.GetValueOrDefault() == expected & result.HasValue) {
+            if (dialog.ShowDialog() == true) {
                 item.Name = dialog.EnteredText;
                 this.FillMergeBlockList();
             }
@@ -119,9 +113,7 @@ namespace NorvoZo.DocumentServer.WPF {
                         Filters = shapingInfo.Filters, 
                         SortingInstructions = shapingInfo.SortingInstructions, 
                         Owner = this};
-                System.Nullable<bool> result = dialog.ShowDialog();
-                bool expected = true;
-                if (result.GetValueOrDefault() == expected & result.HasValue) { dialog.StoreBlockMetaData(item.SubTextPart); }
+                if (dialog.ShowDialog() == true) { dialog.StoreBlockMetaData(item.SubTextPart); }
             }
             else {
                 MessageBox.Show(this,

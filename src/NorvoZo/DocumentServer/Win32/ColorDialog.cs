@@ -41,8 +41,7 @@ namespace NorvoZo.DocumentServer.Win32
 			// Zero means the user cancelled or the call failed; color is then left unchanged.
 			if (Win32.NativeMethods.ComDlg32.ChooseColor(chooseColor) != 0)
 			{
-				int nativeColor = chooseColor.rgbResult;
-				color = nativeColor.ToColor();
+				color = chooseColor.rgbResult.ToColor();
 				return true;
 			}
 			else
@@ -53,7 +52,7 @@ namespace NorvoZo.DocumentServer.Win32
 		{
 			var custColors = new int[16];
 			custColors.Fill(16777215);
-			Marshal.Copy(custColors, 0, ColorDialog.CustomColors, 16);
+			Marshal.Copy(custColors, 0, ColorDialog.CustomColors, custColors.Length);
 		}
 	}
 }
