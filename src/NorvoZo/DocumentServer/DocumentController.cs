@@ -1,31 +1,9 @@
 using System;
-
 using System.Collections;
-
 using System.Collections.Generic;
-
 using System.ComponentModel;
-
-
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Resources;
-using System.Runtime.Versioning;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Xml.XPath;
-
-using Microsoft.Win32;
-
-using NorvoZo;
-using NorvoZo.DocumentServer;
 using NorvoZo.DocumentServer.Fields;
-
-
-
-
-
-using System.Web;
 
 namespace NorvoZo.DocumentServer
 {

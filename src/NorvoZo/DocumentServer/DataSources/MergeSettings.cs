@@ -1,7 +1,5 @@
 namespace NorvoZo.DocumentServer.DataSources
 {
-    using NorvoZo.DocumentServer.DataSources;
-
     /// <summary>
     /// All remove options default to true and AsSingleDocument to false, so a new instance strips
     /// empty fields, blocks, images, lines and trailing whitespace.

@@ -1,5 +1,3 @@
-using NorvoZo.DocumentServer.PDF.AcroForms;
-
 namespace NorvoZo.DocumentServer.PDF.AcroForms
 {
 	/// <summary>
