@@ -87,31 +87,31 @@ namespace ReportDataSource
             XmlAttribute.Value = ParentColumn;
             fromparentElem.Attributes.Append(XmlAttribute);
 
-            XmlElement toparentElem = doc.CreateElement(DataSourceConfig.XmlElementName.to.ToString());
-            datarelationElem.AppendChild(toparentElem);
+            XmlElement tochildElem = doc.CreateElement(DataSourceConfig.XmlElementName.to.ToString());
+            datarelationElem.AppendChild(tochildElem);
 
             XmlAttribute = doc.CreateAttribute(DataSourceConfig.XmlAttributeName.tablename.ToString());
             XmlAttribute.Value = ChildTable;
-            toparentElem.Attributes.Append(XmlAttribute);
+            tochildElem.Attributes.Append(XmlAttribute);
             XmlAttribute = doc.CreateAttribute(DataSourceConfig.XmlAttributeName.columnname.ToString());
             XmlAttribute.Value = ChildColumn;
-            toparentElem.Attributes.Append(XmlAttribute);
+            tochildElem.Attributes.Append(XmlAttribute);
         }
 
         /// <summary>
         /// Each of the name attribute, the single from element and the single to element, and their
         /// tablename and columnname attributes, must be present, or the file is rejected.
         /// </summary>
-        private void ReadXml(XmlElement datarelationsElem)
+        private void ReadXml(XmlElement datarelationElem)
         {
-            XmlAttribute XmlAttribute = datarelationsElem.Attributes[DataSourceConfig.XmlAttributeName.name.ToString()];
+            XmlAttribute XmlAttribute = datarelationElem.Attributes[DataSourceConfig.XmlAttributeName.name.ToString()];
             if (XmlAttribute == null)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
             RelationName = XmlAttribute.Value;
 
             // GetElementsByTagName also finds nested descendants, so a stray from element deeper
             // in the tree counts toward the limit of exactly one.
-            XmlNodeList relationElementList = datarelationsElem.GetElementsByTagName(DataSourceConfig.XmlElementName.from.ToString());
+            XmlNodeList relationElementList = datarelationElem.GetElementsByTagName(DataSourceConfig.XmlElementName.from.ToString());
             if (relationElementList.Count == 0 || relationElementList.Count > 1)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
@@ -120,7 +120,7 @@ namespace ReportDataSource
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
 
-            relationElementList = datarelationsElem.GetElementsByTagName(DataSourceConfig.XmlElementName.to.ToString());
+            relationElementList = datarelationElem.GetElementsByTagName(DataSourceConfig.XmlElementName.to.ToString());
             if (relationElementList.Count == 0 || relationElementList.Count > 1)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
@@ -191,7 +191,7 @@ namespace ReportDataSource
         /// File dialog filter: the text shown to the user, then the pattern after the pipe.
         /// </summary>
         internal const string FileDialogFilter = "Report Data Source Configuration (*.rdsc)|*.rdsc";
-        private string sqlSelectString;
+        private string mainTableName;
         private string dataProvider;
         private string connectionstring;
         private List<DataRelationConfig> relations;
@@ -240,26 +240,26 @@ namespace ReportDataSource
         /// All three elements dataconnection, maintable and datarelations must occur exactly once
         /// anywhere under the root, even when there are no relations.
         /// </summary>
-        private void ReadXml(XmlDocument xmlDomcument)
+        private void ReadXml(XmlDocument xmlDocument)
         {
-            if (xmlDomcument.DocumentElement.Name != XmlElementName.reportdatasourceconfig.ToString())
+            if (xmlDocument.DocumentElement.Name != XmlElementName.reportdatasourceconfig.ToString())
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
-            XmlNodeList parentNodeList = xmlDomcument.DocumentElement.GetElementsByTagName(XmlElementName.dataconnection.ToString());
+            XmlNodeList parentNodeList = xmlDocument.DocumentElement.GetElementsByTagName(XmlElementName.dataconnection.ToString());
             if(parentNodeList.Count == 0 || parentNodeList.Count > 1)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
             XmlElement XmlParentElement = parentNodeList[0] as XmlElement;
             if (XmlParentElement == null)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
-            parentNodeList = xmlDomcument.DocumentElement.GetElementsByTagName(XmlElementName.maintable.ToString());
+            parentNodeList = xmlDocument.DocumentElement.GetElementsByTagName(XmlElementName.maintable.ToString());
             if (parentNodeList.Count == 0 || parentNodeList.Count > 1)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
             XmlElement XmlMainTableElement = parentNodeList[0] as XmlElement;
             if (XmlMainTableElement == null)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
-            parentNodeList = xmlDomcument.DocumentElement.GetElementsByTagName(XmlElementName.datarelations.ToString());
+            parentNodeList = xmlDocument.DocumentElement.GetElementsByTagName(XmlElementName.datarelations.ToString());
             if (parentNodeList.Count == 0 || parentNodeList.Count > 1)
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
             XmlElement XmlDataRelationsParentElement = parentNodeList[0] as XmlElement;
@@ -286,8 +286,8 @@ namespace ReportDataSource
             XmlAttribute = XmlMainTableElement.Attributes[XmlAttributeName.name.ToString()];
             if (XmlAttribute == null) 
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
-            string selectString = XmlAttribute.Value;
-            if (String.IsNullOrEmpty(selectString))
+            string mainTableName = XmlAttribute.Value;
+            if (String.IsNullOrEmpty(mainTableName))
                 throw new Exception(Properties.Resources.EXC_INVALID_REPORT_DATA_SOURCE_CONFIG);
 
             // Relations are parsed into a local list and the properties are set only at the end,
@@ -300,7 +300,7 @@ namespace ReportDataSource
 
             DataProviderName = dataProvider;
             ConnectionString = connectionstring;
-            MainTableName = selectString;
+            MainTableName = mainTableName;
             Relations = lst;
         }
         private void ReadValues(ConnectionAdapter connectionAdapter)
@@ -334,11 +334,11 @@ namespace ReportDataSource
         {
             get
             {
-                return sqlSelectString;
+                return mainTableName;
             }
             set
             {
-                sqlSelectString = value;
+                mainTableName = value;
             }
         }
 
@@ -417,37 +417,37 @@ namespace ReportDataSource
         /// </summary>
         private XmlDocument CreateXmlConfigDocument()
         {
-            XmlDocument xmlDomcument = new XmlDocument();
-            XmlDeclaration xmldecl = xmlDomcument.CreateXmlDeclaration("1.0", "utf-8", "");
-            xmlDomcument.AppendChild(xmldecl);
+            XmlDocument xmlDocument = new XmlDocument();
+            XmlDeclaration xmldecl = xmlDocument.CreateXmlDeclaration("1.0", "utf-8", "");
+            xmlDocument.AppendChild(xmldecl);
 
-            XmlElement reportDataConfigElem = xmlDomcument.CreateElement(XmlElementName.reportdatasourceconfig.ToString());
-            xmlDomcument.AppendChild(reportDataConfigElem);
+            XmlElement reportDataConfigElem = xmlDocument.CreateElement(XmlElementName.reportdatasourceconfig.ToString());
+            xmlDocument.AppendChild(reportDataConfigElem);
 
-            XmlElement dbConnectionElem = xmlDomcument.CreateElement(XmlElementName.dataconnection.ToString());
+            XmlElement dbConnectionElem = xmlDocument.CreateElement(XmlElementName.dataconnection.ToString());
             reportDataConfigElem.AppendChild(dbConnectionElem);
 
-            XmlAttribute xmlAttr = xmlDomcument.CreateAttribute(XmlAttributeName.dataprovidername.ToString());
+            XmlAttribute xmlAttr = xmlDocument.CreateAttribute(XmlAttributeName.dataprovidername.ToString());
             xmlAttr.Value = DataProviderName;
             dbConnectionElem.Attributes.Append(xmlAttr);
 
-            xmlAttr = xmlDomcument.CreateAttribute(XmlAttributeName.connectionstring.ToString());
+            xmlAttr = xmlDocument.CreateAttribute(XmlAttributeName.connectionstring.ToString());
             xmlAttr.Value = ConnectionString;
             dbConnectionElem.Attributes.Append(xmlAttr);
 
-            XmlElement selectElem = xmlDomcument.CreateElement(XmlElementName.maintable.ToString());
-            reportDataConfigElem.AppendChild(selectElem);
+            XmlElement mainTableElem = xmlDocument.CreateElement(XmlElementName.maintable.ToString());
+            reportDataConfigElem.AppendChild(mainTableElem);
 
-            xmlAttr = xmlDomcument.CreateAttribute(XmlAttributeName.name.ToString());
+            xmlAttr = xmlDocument.CreateAttribute(XmlAttributeName.name.ToString());
             xmlAttr.Value = MainTableName;
-            selectElem.Attributes.Append(xmlAttr);
+            mainTableElem.Attributes.Append(xmlAttr);
 
-            XmlElement datarelationsElem = xmlDomcument.CreateElement(XmlElementName.datarelations.ToString());
+            XmlElement datarelationsElem = xmlDocument.CreateElement(XmlElementName.datarelations.ToString());
             reportDataConfigElem.AppendChild(datarelationsElem);
             foreach (DataRelationConfig relation in Relations)
                 relation.AppendToXml(datarelationsElem);
 
-            return xmlDomcument;
+            return xmlDocument;
         }
     }
 }

@@ -83,7 +83,7 @@ namespace NorvoZo.DocumentServer.Json
 
         NumberState m_state;
         bool haveMinus;
-        bool haveIntegralPart;
+        bool isIntegral;
         StringBuilder m_builder;
 
 
@@ -94,13 +94,13 @@ namespace NorvoZo.DocumentServer.Json
             haveMinus = false;
             // Starts true and is cleared once a fraction or exponent is seen, so "12" is integral
             // but "12.0" and "1e2" are not.
-            haveIntegralPart = true;
+            isIntegral = true;
             m_builder = new StringBuilder();
         }
 
         internal bool IsIntegral
         {
-            get { return haveIntegralPart; }
+            get { return isIntegral; }
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace NorvoZo.DocumentServer.Json
         {
             // A fraction makes the number non-integral even with no digits after the point, which
             // ParseDone then rejects.
-            haveIntegralPart = false;
+            isIntegral = false;
 
             char c = Consume();
             if (c >= '0' && c <= '9') // DecimalDigit => DecimalDigits
@@ -277,7 +277,7 @@ namespace NorvoZo.DocumentServer.Json
         
         private void StateExponent()
         {
-            haveIntegralPart = false;
+            isIntegral = false;
             // Peek, not Consume: a digit here is read by StateExponentSign, which requires at
             // least one, so "1e" and "1e+" fail.
             char c = Peek();
