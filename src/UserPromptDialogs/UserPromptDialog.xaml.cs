@@ -17,7 +17,7 @@ namespace UserPromptDialogs
 
             this.Title = title;
             this.MessageLabel.Content = message ?? "";
-            this.TextInput.Text = input ?? "";
+            this.TextInputBox.Text = input ?? "";
         }
 
         void InitializeStringResources()
@@ -43,13 +43,13 @@ namespace UserPromptDialogs
                 if (value)
                 {
                     this.PasswordInput.Visibility = Visibility.Visible;
-                    this.PasswordInput.Password = this.TextInput.Text;
-                    this.TextInput.Visibility = Visibility.Collapsed;
+                    this.PasswordInput.Password = this.TextInputBox.Text;
+                    this.TextInputBox.Visibility = Visibility.Collapsed;
                 }
                 else
                 {
-                    this.TextInput.Visibility = Visibility.Visible;
-                    this.TextInput.Text = this.PasswordInput.Password;
+                    this.TextInputBox.Visibility = Visibility.Visible;
+                    this.TextInputBox.Text = this.PasswordInput.Password;
                     this.PasswordInput.Visibility = Visibility.Collapsed;
                 }
             }
@@ -61,7 +61,7 @@ namespace UserPromptDialogs
             {
                 // Reads from whichever box is visible, so the result follows the mode at the time
                 // of reading.
-                return this.IsPasswordMode ? this.PasswordInput.Password : this.TextInput.Text;
+                return this.IsPasswordMode ? this.PasswordInput.Password : this.TextInputBox.Text;
             }
         }
 
